@@ -1,0 +1,16 @@
+using Autofac;
+using AutoMapper;
+using BusinessEntities;
+using DataAccessLayer.Entities;
+
+namespace Launcher
+{
+    public class AutoMapperModule : Module
+    {
+        protected override void Load(ContainerBuilder builder)
+        {
+            var configuration = new MapperConfiguration(config => config.CreateMap<Customer, CustomerEntity>());
+            builder.RegisterInstance(configuration.CreateMapper());
+        }
+    }
+}
