@@ -9,8 +9,7 @@ namespace Launcher
     {
         protected override void Load(ContainerBuilder builder)
         {
-            var configuration = new MapperConfiguration(config => config.CreateMap<Customer, CustomerEntity>());
-            builder.RegisterInstance(configuration.CreateMapper());
+            builder.RegisterInstance(new MapperConfiguration(config => config.CreateMap<Customer, CustomerEntity>()).CreateMapper());
         }
     }
 }
